@@ -214,6 +214,8 @@ namespace RENVOFEN
                 string[] s = label1.Text.TrimEnd(tagSplit).Split(tagSplit);
                 foreach (string file in s)
                 {
+                    // The reader of the file before ended with readState false.
+                    readState = true;
                     ReadDPL(file);
                 }
             }
@@ -599,9 +601,13 @@ namespace RENVOFEN
             //registry first reading according to my feelings is more tolerable
             //than files
 
+            // readState is true here only while label1_TextChanged runs a load command, whose list
+            // is not saved. The readers end with readState false, so it is taken before they run.
+            bool commandRead = readState;
+
             if (LoadDPLregistry())
             {
-                if (!readState && !readDPLState)
+                if (!commandRead && !readDPLState)
                 {
                     SaveDPLregistry();
                 }
@@ -612,7 +618,7 @@ namespace RENVOFEN
             {
                 if (ReadPLS(filename))
                 {
-                    if (!readState && !readDPLState)
+                    if (!commandRead && !readDPLState)
                     {
                         SaveDPLregistry();//write current playlist to registry
                     }
@@ -623,7 +629,7 @@ namespace RENVOFEN
                 {
                     bool returnValue = ReadM3U(filename);
 
-                    if (!readState && !readDPLState)
+                    if (!commandRead && !readDPLState)
                     {
                         SaveDPLregistry();//write current playlist to registry
                     }
