@@ -1,0 +1,189 @@
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace RENVOFEN.Tests
+{
+    public class PlayListTest : FormsTest
+    {
+        private string ThreeEntryNpl(string name)
+        {
+            return ListFile(name, "[playlist]",
+                "File1=" + Media("a"), "Title1=Alpha", "Length1=", "Checked1=True",
+                "File2=" + Media("b"), "Title2=Beta", "Length2=", "Checked2=False",
+                "File3=" + Media("c"), "Title3=Gamma", "Length3=", "Checked3=True",
+                "NumberOfEntries=3", "Version=2");
+        }
+
+        [Fact]
+        public void P1_SavedPlaylistFileComesBackWhenTheRegistryHasNone()
+        {
+            ThreeEntryNpl("mplayer.dpl");
+
+            Start();
+
+            Assert.Equal(new[] { "Alpha", "Beta", "Gamma" }, Titles);
+            Assert.Equal(new[] { true, false, true }, new[] { Box(0).Checked, Box(1).Checked, Box(2).Checked });
+            Radio(2).Checked = true;
+            Assert.Equal(Media("c"), LabelPLS);
+        }
+
+        [Fact]
+        public void P2_P6_ChangesAreSavedWithinHalfASecondAndClearDeletesTheSavedCopies()
+        {
+            ThreeEntryNpl("mplayer.dpl");
+            Start();
+
+            AnswerFileDialog("\"" + Media("c") + "\"");
+            Click(playList, "buttonAdd");
+            Pump(600);
+            Assert.Equal("4", SavedPlayList().GetValue("NumberOfEntries"));
+            Assert.Equal(Media("c"), SavedPlayList().GetValue("File4"));
+
+            Click(playList, "buttonClear");
+            Pump(600);
+            Assert.Empty(List.Items);
+            Assert.Empty(List.Controls);
+            Assert.Null(SavedPlayList());
+            Assert.False(File.Exists("mplayer.dpl"));
+        }
+
+        [Fact]
+        public void P3_LoadReplacesTheListWithAnExtendedM3u()
+        {
+            Start(ThreeEntryPls());
+            string m3u = ListFile("list.m3u", "#EXTM3U", "#EXTINF:00,Charlie", Media("c"), "#EXTINF:00,Able", Media("a"));
+
+            AnswerFileDialog(m3u);
+            Click(playList, "buttonLoad");
+
+            Assert.Equal(new[] { "Charlie", "Able" }, Titles);
+            Radio(1).Checked = true;
+            Assert.Equal(Media("a"), LabelPLS);
+        }
+
+        [Fact]
+        public void P4_AddAppendsSeveralFilesSorted()
+        {
+            Start(ThreeEntryPls());
+
+            AnswerFileDialog("\"" + Media("c") + "\" \"" + Media("a") + "\"");
+            Click(playList, "buttonAdd");
+
+            Assert.Equal(new[] { "Alpha", "Beta", "Gamma", "a.mp3", "c.mp3" }, Titles);
+            Radio(4).Checked = true;
+            Assert.Equal(Media("c"), LabelPLS);
+        }
+
+        [Fact]
+        public void P7_UpAndDownMoveTheSelectedEntryWithItsPath()
+        {
+            Start(ThreeEntryPls());
+
+            List.SetSelected(1, true);
+            Click(playList, "buttonUp");
+            Assert.Equal(new[] { "Beta", "Alpha", "Gamma" }, Titles);
+            Radio(0).Checked = true;
+            Assert.Equal(Media("b"), LabelPLS);
+
+            List.ClearSelected();
+            List.SetSelected(1, true);
+            Click(playList, "buttonDown");
+            Assert.Equal(new[] { "Beta", "Gamma", "Alpha" }, Titles);
+            Radio(2).Checked = true;
+            Assert.Equal(Media("a"), LabelPLS);
+        }
+
+        [Fact]
+        public void P8_SaveWritesPlsNplAndM3uAndAnUnknownExtensionAsNpl()
+        {
+            Start(ThreeEntryPls());
+            Box(1).Checked = false;
+            string message = null;
+
+            foreach (string name in new[] { "out.pls", "out.npl", "out.m3u", "out.txt" })
+            {
+                AnswerFileDialog(Path.Combine(dir, name));
+                if (name == "out.txt")
+                {
+                    AnswerMessageBox(text => message = text);
+                }
+                Click(playList, "buttonSave");
+            }
+
+            string[] pls = File.ReadAllLines("out.pls");
+            Assert.Equal(new[] { "[playlist]", "File1=" + Media("a"), "Title1=Alpha", "Length1=" }, pls.Take(4));
+            Assert.Equal(new[] { "NumberOfEntries=3", "Version=2" }, pls.Skip(pls.Length - 2));
+            Assert.DoesNotContain(pls, line => line.StartsWith("Checked"));
+            Assert.Contains("Checked2=False", File.ReadAllLines("out.npl"));
+            Assert.Equal(new[] { "#EXTM3U", "#EXTINF:00,Alpha", Media("a") }, File.ReadAllLines("out.m3u").Take(3));
+            Assert.Contains("Not known extension", message);
+            Assert.Equal(File.ReadAllLines("out.npl"), File.ReadAllLines("out.txt"));
+        }
+
+        [Fact]
+        public void P9_RepeatAndShuffleToggleAndRepeatWrapsNext()
+        {
+            Start(ThreeEntryPls());
+
+            Click(playList, "buttonShuffle");
+            Assert.Equal(FlatStyle.Popup, Get<Button>(playList, "buttonShuffle").FlatStyle);
+            Click(playList, "buttonShuffle");
+            Assert.Equal(FlatStyle.Standard, Get<Button>(playList, "buttonShuffle").FlatStyle);
+
+            Click(playList, "buttonRepeat");
+            Assert.Equal(FlatStyle.Popup, Get<Button>(playList, "buttonRepeat").FlatStyle);
+            Radio(2).Checked = true;
+            Click(main, "buttonNext");
+            Assert.Equal(Media("a"), LabelPLS);
+        }
+
+        [Fact]
+        public void P10_RadioButtonHandsThePathOrNotCheckedAndTwiceNotCheckedStopsRepeat()
+        {
+            Start(ThreeEntryPls());
+            Click(playList, "buttonRepeat");
+
+            // The first radio button raises one CheckedChanged: "not checked" once.
+            Box(0).Checked = false;
+            Radio(0).Checked = true;
+            Assert.Equal("not checked", LabelPLS);
+            Assert.Equal(FlatStyle.Popup, Get<Button>(playList, "buttonRepeat").FlatStyle);
+
+            Radio(1).Checked = true;
+            Assert.Equal(Media("b"), LabelPLS);
+
+            // Later ones raise it for the button losing the check too: "not checked" twice.
+            Box(2).Checked = false;
+            Radio(2).Checked = true;
+            Assert.Equal("not checked", LabelPLS);
+            Assert.Equal(FlatStyle.Standard, Get<Button>(playList, "buttonRepeat").FlatStyle);
+        }
+
+        [Fact]
+        public void P11_LoadCommandReplacesTheListWithoutSavingIt()
+        {
+            ThreeEntryNpl("mplayer.dpl");
+            string m3u = ListFile("list.m3u", Media("c"), Media("b"));
+            string saved = File.ReadAllText("mplayer.dpl");
+
+            Start(m3u, ThreeEntryPls());
+            Pump(600);
+
+            Assert.Equal(new[] { "c", "b", "Alpha", "Beta", "Gamma" }, Titles);
+            Assert.Null(SavedPlayList());
+            Assert.Equal(saved, File.ReadAllText("mplayer.dpl"));
+        }
+
+        [Fact]
+        public void P11_NoPlaylistAmongTheFilesEmptiesTheList()
+        {
+            ThreeEntryNpl("mplayer.dpl");
+
+            Start(Media("a"));
+
+            Assert.Empty(List.Items);
+        }
+    }
+}
