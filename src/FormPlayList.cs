@@ -158,22 +158,22 @@ namespace RENVOFEN
                 {
                     System.Random num = new System.Random();
                     // Next has an exclusive upper bound, so the offset lies in
-                    // -lastRBplIndex..Length-2-lastRBplIndex and the index in 0..Length-2.
-                    // Example: Length 5, lastRBplIndex 2 gives Next(-2,2), an offset of -2..1 and
-                    // an index of 0..3.
+                    // -lastRBplIndex..Length-1-lastRBplIndex and the index in 0..Length-1.
+                    // Example: Length 5, lastRBplIndex 2 gives Next(-2,3), an offset of -2..2 and
+                    // an index of 0..4.
                     activeRB = rbcollection[lastRBplIndex + 
-                        num.Next(-lastRBplIndex,rbcollection.Length-1-lastRBplIndex)];
+                        num.Next(-lastRBplIndex,rbcollection.Length-lastRBplIndex)];
                 }
 
                 // Setting Checked raises PLSRadioButton_CheckedChanged, which hands the entry to
-                // the owner. The return leaves the rest of this handler unrun.
+                // the owner.
                 foreach (Control c in rbcollection)
                 {
                     RadioButton rb = (RadioButton)c;
                     if (rb == activeRB)
                     {
                         rb.Checked = true;
-                        return;
+                        break;
                     }
                 }
 
@@ -205,8 +205,7 @@ namespace RENVOFEN
                 label1.Text = null;
             }
 
-            // Every file goes through ReadDPL, which tries the registry playlist first, then the
-            // file as PLS, then as M3U.
+            // Every file goes through ReadDPL, which reads it as PLS, then as M3U.
             if (label1.Text.Contains(tagSplit.ToString()))
             {
                 clearList();
@@ -435,7 +434,8 @@ namespace RENVOFEN
 
         /// <summary>
         /// Rebuilds "name=value" lines from the values of HKCU\SOFTWARE\RENVOFEN\PlayList, in the
-        /// order GetValueNames returns them, then parses them like a PLS file.
+        /// order SaveDPLregistry wrote them (GetValueNames gives no order), then parses them like a
+        /// PLS file.
         /// </summary>
         private bool LoadDPLregistry()
         {
@@ -450,9 +450,16 @@ namespace RENVOFEN
 
                     if (playListKey.ValueCount > 0)
                     {
-                        string[] entryNames = playListKey.GetValueNames();
+                        int entryCount = System.Convert.ToInt32(playListKey.GetValue("NumberOfEntries", 0));
+                        string entryNames = "[playlist]" + tagSplit;
+                        for (int n = 1; n <= entryCount; n++)
+                        {
+                            entryNames = entryNames + "File" + n + tagSplit + "Title" + n + tagSplit
+                                + "Length" + n + tagSplit + "Checked" + n + tagSplit;
+                        }
+                        entryNames = entryNames + "NumberOfEntries" + tagSplit + "Version";
 
-                        foreach (string en in entryNames)
+                        foreach (string en in entryNames.Split(tagSplit))
                         {
                             readValues = readValues + en + "=" + playListKey.GetValue(en) + tagSplit;
                         }
@@ -593,8 +600,9 @@ namespace RENVOFEN
         }
 
         /// <summary>
-        /// Order of sources: the registry playlist, then the file as PLS, then as M3U. The registry
-        /// copy is rewritten only outside a read and after the startup load.
+        /// Order of sources: the registry playlist (the default playlist, for the startup load
+        /// alone), then the file as PLS, then as M3U. The registry copy is rewritten only outside
+        /// a read and after the startup load.
         /// </summary>
         private bool ReadDPL(string filename)
         {
@@ -605,7 +613,7 @@ namespace RENVOFEN
             // is not saved. The readers end with readState false, so it is taken before they run.
             bool commandRead = readState;
 
-            if (LoadDPLregistry())
+            if (readDPLState && LoadDPLregistry())
             {
                 if (!commandRead && !readDPLState)
                 {
@@ -1223,7 +1231,13 @@ namespace RENVOFEN
             {
                 listBox1.BeginUpdate();
 
-                foreach (int i in listBox1.SelectedIndices)
+                // Mono's enumerator of SelectedIndices throws once the list changes, so the
+                // indices are copied first, the last one first so the others stay valid.
+                int[] selected = new int[listBox1.SelectedIndices.Count];
+                listBox1.SelectedIndices.CopyTo(selected, 0);
+                Array.Reverse(selected);
+
+                foreach (int i in selected)
                 {
                     string[] splitpath = paths.TrimEnd(tagSplit).Split(tagSplit);
                     string final = null;
@@ -1392,8 +1406,7 @@ namespace RENVOFEN
 
             if (openFileDialog1.ShowDialog() == DialogResult.OK)
             {
-                // Same reset as clearList. ReadDPL still tries the registry playlist before the
-                // chosen file.
+                // Same reset as clearList.
                 listBox1.Items.Clear();
                 listBox1.Controls.Clear();
                 ListedLines = 0;

@@ -35,7 +35,9 @@ namespace RENVOFEN.Tests
         {
             main.Close();
             main.Dispose();
-            Pump();
+            // A closed playlist's timer still saves once what closing changed: let it, before the
+            // next test clears the registry.
+            Pump(600);
         }
 
         protected string ListFile(string name, params string[] lines)

@@ -185,5 +185,88 @@ namespace RENVOFEN.Tests
 
             Assert.Empty(List.Items);
         }
+
+        [Fact]
+        public void P1_SavedPlaylistComesBackFromTheRegistryInOrderWithTitlesAndChecks()
+        {
+            Start();
+            AnswerFileDialog(ThreeEntryNpl("list.npl"));
+            Click(playList, "buttonLoad");
+            Pump(600);
+            main.Close();
+            File.Delete("list.npl");
+
+            Start();
+
+            Assert.Equal(new[] { "Alpha", "Beta", "Gamma" }, Titles);
+            Assert.Equal(new[] { true, false, true }, new[] { Box(0).Checked, Box(1).Checked, Box(2).Checked });
+            Radio(2).Checked = true;
+            Assert.Equal(Media("c"), LabelPLS);
+        }
+
+        [Fact]
+        public void P3_LoadReadsTheChosenFileNotTheSavedList()
+        {
+            Start();
+            AnswerFileDialog("\"" + Media("c") + "\"");
+            Click(playList, "buttonAdd");
+            Pump(600);
+            string version1 = ListFile("v1.pls", "[playlist]", "File1=" + Media("a"), "File2=" + Media("b"),
+                "NumberOfEntries=2");
+
+            AnswerFileDialog(version1);
+            Click(playList, "buttonLoad");
+
+            Assert.Equal(new[] { "a", "b" }, Titles);
+        }
+
+        [Fact]
+        public void P5_RemoveTakesExactlyTheSelectedEntries()
+        {
+            Start(ThreeEntryPls());
+
+            List.SetSelected(0, true);
+            List.SetSelected(2, true);
+            Click(playList, "buttonRemove");
+
+            Assert.Equal(new[] { "Beta" }, Titles);
+            Assert.Equal(2, List.Controls.Count);
+            Radio(0).Checked = true;
+            Assert.Equal(Media("b"), LabelPLS);
+        }
+
+        [Fact]
+        public void P9_ShuffleCanPickEveryEntry()
+        {
+            Start(ListFile("two.m3u", Media("a"), Media("b")));
+            Click(playList, "buttonShuffle");
+            Radio(0).Checked = true;
+            var picked = new System.Collections.Generic.HashSet<string>();
+
+            for (int n = 0; n < 40 && picked.Count < 2; n++)
+            {
+                Click(main, "buttonNext");
+                picked.Add(LabelPLS);
+            }
+
+            Assert.Equal(new[] { Media("a"), Media("b") }, picked.OrderBy(path => path));
+        }
+
+        [Fact]
+        public void P11_NextStepsOnEachTimeAndTheListIsStillSavedAfterwards()
+        {
+            Start(ThreeEntryPls());
+            Radio(0).Checked = true;
+
+            Click(main, "buttonNext");
+            Assert.Equal(Media("b"), LabelPLS);
+            Click(main, "buttonNext");
+            Assert.Equal(Media("c"), LabelPLS);
+
+            AnswerFileDialog("\"" + Media("a") + "\"");
+            Click(playList, "buttonAdd");
+            Pump(600);
+            Assert.Equal("4", SavedPlayList().GetValue("NumberOfEntries"));
+        }
     }
 }
