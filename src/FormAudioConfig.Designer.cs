@@ -1005,7 +1005,7 @@ namespace RENVOFEN {
 				foreach (string parametre in parametreler) {
 					if (parametre.StartsWith("extrastereo=")) {
 						string intValue = parametre.Replace("extrastereo=", null);
-						double em = Double.Parse(intValue.Replace('.', ','));
+						double em = Double.Parse(intValue, System.Globalization.CultureInfo.InvariantCulture);
 						this.numericUpDownLiveEffect.Value = Convert.ToDecimal((em * 10));
 						this.checkBoxExtraStereo.Checked = true;
 					}
@@ -1022,44 +1022,44 @@ namespace RENVOFEN {
 							if (counter == 3) {
 								myAudioSettings.ch1ToNo = int.Parse(value);
 								if (this.myAudioSettings.ch1ToNo != 0) {
-									this.checkBoxRerouteCH1.Checked = true;
 									this.comboBoxRerouteCH1.SelectedIndex = this.myAudioSettings.ch1ToNo;
+									this.checkBoxRerouteCH1.Checked = true;
 								}
 							}
 							// skip [not used]
 							if (counter == 5) {
 								myAudioSettings.ch2ToNo = int.Parse(value);
 								if (this.myAudioSettings.ch2ToNo != 0) {
-									this.checkBoxRerouteCH2.Checked = true;
 									this.comboBoxRerouteCH2.SelectedIndex = this.myAudioSettings.ch2ToNo;
+									this.checkBoxRerouteCH2.Checked = true;
 								}
 							}
 							if (counter == 7) {
 								myAudioSettings.ch3ToNo = int.Parse(value);
 								if (this.myAudioSettings.ch3ToNo != 0) {
-									this.checkBoxRerouteCH3.Checked = true;
 									this.comboBoxRerouteCH3.SelectedIndex = this.myAudioSettings.ch3ToNo;
+									this.checkBoxRerouteCH3.Checked = true;
 								}
 							}
 							if (counter == 9) {
 								myAudioSettings.ch4ToNo = int.Parse(value);
 								if (this.myAudioSettings.ch4ToNo != 0) {
-									this.checkBoxRerouteCH4.Checked = true;
 									this.comboBoxRerouteCH4.SelectedIndex = this.myAudioSettings.ch4ToNo;
+									this.checkBoxRerouteCH4.Checked = true;
 								}
 							}
 							if (counter == 11) {
 								myAudioSettings.ch5ToNo = int.Parse(value);
 								if (this.myAudioSettings.ch5ToNo != 0) {
-									this.checkBoxRerouteCH5.Checked = true;
 									this.comboBoxRerouteCH5.SelectedIndex = this.myAudioSettings.ch5ToNo;
+									this.checkBoxRerouteCH5.Checked = true;
 								}
 							}
 							if (counter == 13) {
 								myAudioSettings.ch6ToNo = int.Parse(value);
 								if (this.myAudioSettings.ch6ToNo != 0) {
-									this.checkBoxRerouteCH6.Checked = true;
 									this.comboBoxRerouteCH6.SelectedIndex = this.myAudioSettings.ch6ToNo;
+									this.checkBoxRerouteCH6.Checked = true;
 								}
 							}
 							counter++;
@@ -1071,15 +1071,15 @@ namespace RENVOFEN {
 						int counter = 0;
 						foreach (string value in values) {
 							if (counter == 0) {
-								myAudioSettings.ch1Delay = Double.Parse(value.Replace('.', ','));
+								myAudioSettings.ch1Delay = Double.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
 							} if (counter == 1) {
-								myAudioSettings.ch2Delay = Double.Parse(value.Replace('.', ','));
+								myAudioSettings.ch2Delay = Double.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
 							} if (counter == 2) {
-								myAudioSettings.ch3Delay = Double.Parse(value.Replace('.', ','));
+								myAudioSettings.ch3Delay = Double.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
 							} if (counter == 3) {
-								myAudioSettings.ch4Delay = Double.Parse(value.Replace('.', ','));
+								myAudioSettings.ch4Delay = Double.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
 							} if (counter == 4) {
-								myAudioSettings.ch5Delay = Double.Parse(value.Replace('.', ','));
+								myAudioSettings.ch5Delay = Double.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
 							}
 							counter++;
 						}
@@ -1515,7 +1515,8 @@ namespace RENVOFEN {
 				//calculate the delays
 				do {
 					distance[i] = chDelayMax - distance[i];
-					chDelay[i] = 100 * (distance[i]) / 342;
+					//distances in cm, sound covers 342 m/s: 10 * cm / 342 gives ms
+					chDelay[i] = 10 * (distance[i]) / 342;
 					/*Max delay is 2923 but this causes audio skipping
 					so 1000 is maximum use*/
 					if (chDelay[i] > 1000) {

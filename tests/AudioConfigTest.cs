@@ -122,5 +122,51 @@ namespace RENVOFEN.Tests
 
             Assert.Equal("channels=6" + separator + "Truesub=80:5", Get<Label>(main, "labelAudioConf").Text);
         }
+
+        [Fact]
+        public void A1_ExtraStereoAndDelaysAreReadWithTheirDecimalPoint()
+        {
+            string options = "extrastereo=2.5,channels=2,delay=2.5:0:0:0:0:0";
+
+            OpenAudio(options + separator + "False");
+
+            Assert.True(Check("checkBoxExtraStereo").Checked);
+            Assert.Equal(25, Get<NumericUpDown>(audio, "numericUpDownLiveEffect").Value);
+            Assert.Equal(options, Output());
+        }
+
+        [Fact]
+        public void A1_ARerouteComesBackToTheSameSpeaker()
+        {
+            OpenAudio("channels=2:2:0:1:1:0" + separator + "False");
+
+            Assert.True(Check("checkBoxRerouteCH1").Checked);
+            Assert.Equal(1, Get<ComboBox>(audio, "comboBoxRerouteCH1").SelectedIndex);
+            Assert.Equal("channels=2:2:0:1:1:0", Output());
+        }
+
+        [Fact]
+        public void A4_RoomEditorDistancesInCentimetresGiveTheDelaysInMilliseconds()
+        {
+            OpenAudio();
+            Get<ComboBox>(audio, "comboBoxPreSet").SelectedIndex = 3;
+
+            Get<TabControl>(audio, "tabControl1").SelectedIndex = 1;
+            Check("checkBoxAutoDelays").Checked = true;
+            Click(audio, "buttonRoomEditor");
+            Assert.False(Get<TabControl>(audio, "tabControl1").Visible);
+            Assert.True(Get<Panel>(audio, "panel1").Visible);
+            Get<NumericUpDown>(audio, "numericUpDownDistanceFrontLeft").Value = 300;
+            foreach (string speaker in new[] { "FrontRight", "RearLeft", "RearRight", "Center" })
+            {
+                Get<NumericUpDown>(audio, "numericUpDownDistance" + speaker).Value = 200;
+            }
+            Click(audio, "buttonSave");
+
+            Assert.True(Get<TabControl>(audio, "tabControl1").Visible);
+            Assert.Equal(0, Get<NumericUpDown>(audio, "numericUpDownFrontLeft").Value);
+            Assert.Equal(2.92m, decimal.Round(Get<NumericUpDown>(audio, "numericUpDownCenter").Value, 2));
+            Assert.StartsWith("channels=6,delay=0:2.92", Output());
+        }
     }
 }
