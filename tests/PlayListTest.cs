@@ -16,6 +16,14 @@ namespace RENVOFEN.Tests
                 "NumberOfEntries=3", "Version=2");
         }
 
+        private void AssertThreeEntryNplIsShown()
+        {
+            Assert.Equal(new[] { "Alpha", "Beta", "Gamma" }, Titles);
+            Assert.Equal(new[] { true, false, true }, new[] { Box(0).Checked, Box(1).Checked, Box(2).Checked });
+            Radio(2).Checked = true;
+            Assert.Equal(Media("c"), LabelPLS);
+        }
+
         [Fact]
         public void P1_SavedPlaylistFileComesBackWhenTheRegistryHasNone()
         {
@@ -23,10 +31,7 @@ namespace RENVOFEN.Tests
 
             Start();
 
-            Assert.Equal(new[] { "Alpha", "Beta", "Gamma" }, Titles);
-            Assert.Equal(new[] { true, false, true }, new[] { Box(0).Checked, Box(1).Checked, Box(2).Checked });
-            Radio(2).Checked = true;
-            Assert.Equal(Media("c"), LabelPLS);
+            AssertThreeEntryNplIsShown();
         }
 
         [Fact]
@@ -198,10 +203,7 @@ namespace RENVOFEN.Tests
 
             Start();
 
-            Assert.Equal(new[] { "Alpha", "Beta", "Gamma" }, Titles);
-            Assert.Equal(new[] { true, false, true }, new[] { Box(0).Checked, Box(1).Checked, Box(2).Checked });
-            Radio(2).Checked = true;
-            Assert.Equal(Media("c"), LabelPLS);
+            AssertThreeEntryNplIsShown();
         }
 
         [Fact]
