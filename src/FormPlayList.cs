@@ -133,6 +133,7 @@ namespace RENVOFEN
             {
                 if (rbcollection.Length < 1)
                 {
+                    label1.Text = null;
                     return;
                 }
 
@@ -150,6 +151,7 @@ namespace RENVOFEN
                     }
                     if (!shuffle && !repeat)
                     {
+                        label1.Text = null;
                         return;
                     }
                 }
@@ -190,6 +192,7 @@ namespace RENVOFEN
                 }
                 else
                 {
+                    label1.Text = null;
                     return;
                 }
 
@@ -789,6 +792,8 @@ namespace RENVOFEN
                 string[] alllines = File.ReadAllLines(filename);
 
                 string oldPaths = paths;
+                string oldEntrys = entrys;
+                entrys = null;
                 paths = null;
 
                 bool nos_ok = false;
@@ -839,6 +844,7 @@ namespace RENVOFEN
                 }
 
                 paths = oldPaths + paths;
+                entrys = oldEntrys + entrys;
                 readState = false;
                 return nos_ok;
             }

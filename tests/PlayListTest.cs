@@ -182,6 +182,37 @@ namespace RENVOFEN.Tests
         }
 
         [Fact]
+        public void P11_AnExtendedM3uAfterAPlsGivesRowsForItsOwnEntriesOnly()
+        {
+            string m3u = ListFile("list.m3u", "#EXTM3U", "#EXTINF:00,Charlie", Media("c"), "#EXTINF:00,Able", Media("a"));
+
+            Start(ThreeEntryPls(), m3u);
+
+            Assert.Equal(new[] { "Alpha", "Beta", "Gamma", "Charlie", "Able" }, Titles);
+            Radio(4).Checked = true;
+            Assert.Equal(Media("a"), LabelPLS);
+        }
+
+        [Fact]
+        public void P11_NextWithNowhereToGoEndsTheCommandSoLaterCommandsAndSavesWork()
+        {
+            Start(ListFile("two.m3u", Media("a"), Media("b")));
+            Radio(1).Checked = true;
+
+            Click(main, "buttonNext");
+            Assert.Equal(Media("b"), LabelPLS);
+            AnswerFileDialog("\"" + Media("c") + "\"");
+            Click(playList, "buttonAdd");
+            Pump(600);
+            Assert.Equal("3", SavedPlayList()?.GetValue("NumberOfEntries"));
+
+            Radio(2).Checked = true;
+            Click(playList, "buttonRepeat");
+            Click(main, "buttonNext");
+            Assert.Equal(Media("a"), LabelPLS);
+        }
+
+        [Fact]
         public void P11_NoPlaylistAmongTheFilesEmptiesTheList()
         {
             ThreeEntryNpl("mplayer.dpl");
