@@ -7,11 +7,11 @@ namespace RENVOFEN
     {
         public int Channels;
         public int ch1ToNo;
-        public int ch2ToNo;
-        public int ch3ToNo;
-        public int ch4ToNo;
-        public int ch5ToNo;
-        public int ch6ToNo;
+        public int ch2ToNo = 1;
+        public int ch3ToNo = 2;
+        public int ch4ToNo = 3;
+        public int ch5ToNo = 4;
+        public int ch6ToNo = 5;
         public double ch1Delay;
         public double ch2Delay;
         public double ch3Delay;

@@ -32,7 +32,7 @@ namespace RENVOFEN.Tests
         [Fact]
         public void A1_OpeningWithAnOptionsStringShowsItAndKeepsTheDelays()
         {
-            string options = "channels=6,delay=1:2:3:4:5:0,surround=0,gate,center 4";
+            string options = "channels=6:6:0:0:1:1:2:2:3:3:4:4:5:5,delay=1:2:3:4:5:0,surround=0,gate,center 4";
 
             OpenAudio(options + separator + "Falsesub=80:5");
 
@@ -92,7 +92,7 @@ namespace RENVOFEN.Tests
             Check("checkBoxNoiseReduction").Checked = true;
             Check("checkBoxEmulateCenter").Checked = true;
 
-            Assert.Equal("extrastereo=3,channels=6:6:0:1:1:0:2:0:3:0:4:0:5:0,delay=10:0:0:0:0:0,surround=0,gate,center 4",
+            Assert.Equal("extrastereo=3,channels=6:6:0:1:1:1:2:2:3:3:4:4:5:5,delay=10:0:0:0:0:0,surround=0,gate,center 4",
                 Output());
         }
 
@@ -106,7 +106,7 @@ namespace RENVOFEN.Tests
 
             Click(audio, "buttonTest");
 
-            Assert.Contains("channels=0,gate", shown);
+            Assert.Contains("channels=0:0:0:0:1:1,gate", shown);
         }
 
         [Fact]
@@ -120,13 +120,13 @@ namespace RENVOFEN.Tests
 
             Click(audio, "buttonApply");
 
-            Assert.Equal("channels=6" + separator + "Truesub=80:5", Get<Label>(main, "labelAudioConf").Text);
+            Assert.Equal("channels=6:6:0:0:1:1:2:2:3:3:4:4:5:5" + separator + "Truesub=80:5", Get<Label>(main, "labelAudioConf").Text);
         }
 
         [Fact]
         public void A1_ExtraStereoAndDelaysAreReadWithTheirDecimalPoint()
         {
-            string options = "extrastereo=2.5,channels=2,delay=2.5:0:0:0:0:0";
+            string options = "extrastereo=2.5,channels=2:2:0:0:1:1,delay=2.5:0:0:0:0:0";
 
             OpenAudio(options + separator + "False");
 
@@ -136,13 +136,22 @@ namespace RENVOFEN.Tests
         }
 
         [Fact]
-        public void A1_ARerouteComesBackToTheSameSpeaker()
+        public void A1_ARerouteAppliedComesBackAndOtherChannelsStayOnTheirSpeakers()
         {
-            OpenAudio("channels=2:2:0:1:1:0" + separator + "False");
+            string applied = "channels=6:6:0:1:1:1:2:2:3:3:4:4:5:5" + separator + "False";
+            OpenAudio();
+            Get<ComboBox>(audio, "comboBoxPreSet").SelectedIndex = 3;
+            Check("checkBoxRerouteCH1").Checked = true;
+            Get<ComboBox>(audio, "comboBoxRerouteCH1").SelectedIndex = 1;
+            Click(audio, "buttonApply");
+            Assert.Equal(applied, Get<Label>(main, "labelAudioConf").Text);
 
+            Click(main, "buttonAudio");
+            audio = main.OwnedForms.OfType<FormAudioConfig>().Last();
             Assert.True(Check("checkBoxRerouteCH1").Checked);
             Assert.Equal(1, Get<ComboBox>(audio, "comboBoxRerouteCH1").SelectedIndex);
-            Assert.Equal("channels=2:2:0:1:1:0", Output());
+            Click(audio, "buttonApply");
+            Assert.Equal(applied, Get<Label>(main, "labelAudioConf").Text);
         }
 
         [Fact]
@@ -166,7 +175,7 @@ namespace RENVOFEN.Tests
             Assert.True(Get<TabControl>(audio, "tabControl1").Visible);
             Assert.Equal(0, Get<NumericUpDown>(audio, "numericUpDownFrontLeft").Value);
             Assert.Equal(2.92m, decimal.Round(Get<NumericUpDown>(audio, "numericUpDownCenter").Value, 2));
-            Assert.StartsWith("channels=6,delay=0:2.92", Output());
+            Assert.StartsWith("channels=6:6:0:0:1:1:2:2:3:3:4:4:5:5,delay=0:2.92", Output());
         }
     }
 }

@@ -30,7 +30,7 @@ namespace RENVOFEN.Tests
             FormAudioConfig audio = (FormAudioConfig)main.OwnedForms[1];
             Get<CheckBox>(audio, "checkBoxNoiseReduction").Checked = true;
             Click(audio, "buttonApply");
-            Assert.Equal("channels=0,gate" + Path.DirectorySeparatorChar + "False",
+            Assert.Equal("channels=0:0:0:0:1:1,gate" + Path.DirectorySeparatorChar + "False",
                 Get<Label>(main, "labelAudioConf").Text);
 
             Click(main, "buttonAudio");
