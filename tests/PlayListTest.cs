@@ -16,6 +16,12 @@ namespace RENVOFEN.Tests
                 "NumberOfEntries=3", "Version=2");
         }
 
+        /// <summary>An extended M3U of c.mp3 and a.mp3 titled Charlie and Able.</summary>
+        private string ExtendedM3u()
+        {
+            return ListFile("list.m3u", "#EXTM3U", "#EXTINF:00,Charlie", Media("c"), "#EXTINF:00,Able", Media("a"));
+        }
+
         private void AssertThreeEntryNplIsShown()
         {
             Assert.Equal(new[] { "Alpha", "Beta", "Gamma" }, Titles);
@@ -58,9 +64,8 @@ namespace RENVOFEN.Tests
         public void P3_LoadReplacesTheListWithAnExtendedM3u()
         {
             Start(ThreeEntryPls());
-            string m3u = ListFile("list.m3u", "#EXTM3U", "#EXTINF:00,Charlie", Media("c"), "#EXTINF:00,Able", Media("a"));
 
-            AnswerFileDialog(m3u);
+            AnswerFileDialog(ExtendedM3u());
             Click(playList, "buttonLoad");
 
             Assert.Equal(new[] { "Charlie", "Able" }, Titles);
@@ -184,9 +189,7 @@ namespace RENVOFEN.Tests
         [Fact]
         public void P11_AnExtendedM3uAfterAPlsGivesRowsForItsOwnEntriesOnly()
         {
-            string m3u = ListFile("list.m3u", "#EXTM3U", "#EXTINF:00,Charlie", Media("c"), "#EXTINF:00,Able", Media("a"));
-
-            Start(ThreeEntryPls(), m3u);
+            Start(ThreeEntryPls(), ExtendedM3u());
 
             Assert.Equal(new[] { "Alpha", "Beta", "Gamma", "Charlie", "Able" }, Titles);
             Radio(4).Checked = true;
