@@ -1122,6 +1122,7 @@ namespace RENVOFEN {
 				e.Graphics.DrawLine(pen, this.checkBoxRearLeft.Location + new Size(0, this.checkBoxRearLeft.Height), this.radioButtonListener.Location + new Size(0, this.radioButtonListener.Height));
 				e.Graphics.DrawLine(pen, this.checkBoxRearRight.Location + this.checkBoxRearRight.ClientSize, this.radioButtonListener.Location + this.radioButtonListener.ClientSize);
 				e.Graphics.DrawLine(pen, this.checkBoxCenter.Location + new Size(this.checkBoxCenter.Width / 2, 0), this.radioButtonListener.Location + new Size(this.radioButtonListener.Width / 2, 0));
+				pen.Dispose();
 			}
 		}
 		private void comboBoxPreSet_SelectedIndexChanged(object sender, EventArgs e) {
