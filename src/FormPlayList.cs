@@ -73,8 +73,8 @@ namespace RENVOFEN
             label1.TextChanged += new EventHandler(label1_TextChanged);
 
             {
-                openFileDialog1.InitialDirectory = System.Environment.SpecialFolder.MyComputer.ToString();
-                saveFileDialog1.InitialDirectory = System.Environment.SpecialFolder.MyComputer.ToString();
+                openFileDialog1.InitialDirectory = System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyComputer);
+                saveFileDialog1.InitialDirectory = System.Environment.GetFolderPath(System.Environment.SpecialFolder.MyComputer);
             }
 
             // Both results leave readDPLState false. From here on, adding or removing rows marks
@@ -667,7 +667,7 @@ namespace RENVOFEN
                 bool nos_ok = false;
                 int entries = 0;
 
-                if (alllines[0].StartsWith("[playlist]"))
+                if (alllines.Length > 0 && alllines[0].StartsWith("[playlist]"))
                 {
                     foreach (string s in alllines)
                     {
@@ -716,7 +716,9 @@ namespace RENVOFEN
                         {
                             string[] part0 = s.Split('=');
                             string no0 = "Checked";
-                            string no = part0[0].Substring(no0.Length, part0[0].Length - no0.Length);
+                            // Counted on from the rows listed before this file, as CreateLine
+                            // names its rows, so a file read after another ticks its own rows.
+                            string no = (int.Parse(part0[0].Substring(no0.Length, part0[0].Length - no0.Length)) + ListedLines).ToString();
                             
                             if (part0[1].StartsWith("true") | part0[1].StartsWith("True"))
                             {
@@ -788,8 +790,8 @@ namespace RENVOFEN
 
                 // A line starting with '#' gives a title made of its comma-separated parts that do
                 // not start with '#'. "#EXTINF:00,Song" gives "Song", and "#EXTM3U" gives none.
-                // Every other line is a path.
-                string[] alllines = File.ReadAllLines(filename);
+                // Every other line is a path. Read in the ANSI code page, as WriteM3U writes.
+                string[] alllines = File.ReadAllLines(filename, Encoding.Default);
 
                 string oldPaths = paths;
                 string oldEntrys = entrys;
@@ -825,8 +827,8 @@ namespace RENVOFEN
                 }
 
 
-                //create lines
-                if (entrys == null)
+                //create lines; a file without lines gives none and returns false
+                if (entrys == null && paths != null)
                 {
                     foreach (string f in paths.TrimEnd(tagSplit).Split(tagSplit))
                     {
@@ -834,7 +836,7 @@ namespace RENVOFEN
                     }
                     nos_ok = true;
                 }
-                else
+                else if (entrys != null)
                 {
                     foreach (string f in entrys.TrimEnd(tagSplit).Split(tagSplit))
                     {

@@ -216,6 +216,15 @@ namespace RENVOFEN.Tests
         }
 
         [Fact]
+        public void P11_EachFileOfALoadCommandTicksItsOwnRows()
+        {
+            Start(ThreeEntryNpl("one.npl"), ThreeEntryNpl("two.npl"));
+
+            Assert.Equal(new[] { true, false, true, true, false, true },
+                Enumerable.Range(0, 6).Select(row => Box(row).Checked));
+        }
+
+        [Fact]
         public void P11_NoPlaylistAmongTheFilesEmptiesTheList()
         {
             ThreeEntryNpl("mplayer.dpl");
