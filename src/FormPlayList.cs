@@ -185,7 +185,7 @@ namespace RENVOFEN
             }
             if (label1.Text == "previous")
             {
-                Control activeRB = rbcollection[lastRBplIndex];
+                Control activeRB = null;
                 if (lastRBplIndex>0)
                 {
                     activeRB = rbcollection[lastRBplIndex-1];
@@ -1249,9 +1249,11 @@ namespace RENVOFEN
                 {
                     string[] splitpath = paths.TrimEnd(tagSplit).Split(tagSplit);
                     string final = null;
+                    // By position: a file added twice has two equal paths.
+                    int n = 0;
                     foreach (string s in splitpath)
                     {
-                        if (s != splitpath[i])
+                        if (n++ != i)
                         {
                             final = final + s + tagSplit;
                         }
@@ -1265,6 +1267,12 @@ namespace RENVOFEN
                     listBox1.Controls.RemoveAt(ListedLines * 2 - 2);
                     listBox1.Items.RemoveAt(i);
                     ListedLines--;
+                    // The checked radio button went with the last row: next and previous start
+                    // again from the top, as on a new list.
+                    if (lastRBplIndex >= ListedLines)
+                    {
+                        lastRBplIndex = 0;
+                    }
 
                     if (listBox1.Items.Count>i)
                     {
@@ -1293,6 +1301,7 @@ namespace RENVOFEN
             paths = null;
             entrys = null;
             entryschecked = null;
+            lastRBplIndex = 0;
         }
 
         private void buttonClear_Click(object sender, EventArgs e)
@@ -1322,17 +1331,20 @@ namespace RENVOFEN
                         string[] splitpath = paths.TrimEnd(tagSplit).Split(tagSplit);
                         string final = null;
 
+                        // By position: a file added twice has two equal paths.
+                        int n = 0;
                         foreach (string s in splitpath)
                         {
-                            if (s==splitpath[selIndex-1])
+                            if (n==selIndex-1)
                             {
                                 final = final + splitpath[selIndex] + tagSplit;
                                 final = final + s + tagSplit;
                             }
-                            else if (!(s==splitpath[selIndex]))
+                            else if (!(n==selIndex))
                             {
                                 final = final + s + tagSplit;
                             }
+                            n++;
                         }
                         if (final!=null)
                         {
@@ -1356,32 +1368,35 @@ namespace RENVOFEN
 
         private void buttonDown_Click(object sender, System.EventArgs e)
         {
-            if (listBox1.SelectedItem != null && listBox1.Items.Count > 1 & listBox1.SelectedIndex < listBox1.Items.Count-1)
+            if (listBox1.SelectedItem != null && listBox1.Items.Count > 1 & listBox1.SelectedIndices[listBox1.SelectedIndices.Count-1] < listBox1.Items.Count-1)
             {
+                // The selected item furthest down moves first, so each one moves past a row that
+                // is not moving.
                 object[] savetemp = new object[listBox1.SelectedItems.Count];
+                listBox1.SelectedItems.CopyTo(savetemp, 0);
+                Array.Reverse(savetemp);
                 {
-                    int index = 0;
-                    foreach (object o in listBox1.SelectedItems)
+                    foreach (object o in savetemp)
                     {
-                        savetemp.SetValue(o, index);
-                        index++;
-                        
-                        int selIndex = listBox1.SelectedIndex;
+                        int selIndex = listBox1.Items.IndexOf(o);
                         
                         string[] splitpath = paths.TrimEnd(tagSplit).Split(tagSplit);
                         string final = null;
                         
+                        // By position: a file added twice has two equal paths.
+                        int n = 0;
                         foreach (string s in splitpath)
                         {
-                            if (s == splitpath[selIndex])
+                            if (n == selIndex)
                             {
                                 final = final + splitpath[selIndex + 1] + tagSplit;
                                 final = final + s + tagSplit;
                             }
-                            else if (!(s == splitpath[selIndex + 1]))
+                            else if (!(n == selIndex + 1))
                             {
                                 final = final + s + tagSplit;
                             }
+                            n++;
                         }
                         if (final != null)
                         {
@@ -1393,11 +1408,10 @@ namespace RENVOFEN
                 foreach (object o in savetemp)
                 {
                     int i = listBox1.Items.IndexOf(o);
-                    // For one selected item at i: it is inserted at i+2, past its neighbour at
-                    // i+1, and the original at i is removed, leaving it at i+1. Example: 2 goes to
-                    // 3.
-                    listBox1.Items.Insert(i + 1+savetemp.Length, listBox1.SelectedItem);
-                    listBox1.SetSelected(i + 1+savetemp.Length, true);
+                    // The item at i is inserted at i+2, past its neighbour at i+1, and the
+                    // original at i is removed, leaving it at i+1. Example: 2 goes to 3.
+                    listBox1.Items.Insert(i + 2, o);
+                    listBox1.SetSelected(i + 2, true);
                     listBox1.Items.RemoveAt(i);
                 }
 
@@ -1421,6 +1435,7 @@ namespace RENVOFEN
                 paths = null;
                 entrys = null;
                 entryschecked = null;
+                lastRBplIndex = 0;
                 string filename = openFileDialog1.FileName;
                 
                 this.ReadDPL(filename);

@@ -103,6 +103,31 @@ namespace RENVOFEN.Tests
             Assert.Equal(new[] { "Beta", "Gamma", "Alpha" }, Titles);
             Radio(2).Checked = true;
             Assert.Equal(Media("a"), LabelPLS);
+
+            // Several selected entries move down together; with the last one among them, none moves.
+            List.ClearSelected();
+            List.SetSelected(0, true);
+            List.SetSelected(1, true);
+            Click(playList, "buttonDown");
+            Assert.Equal(new[] { "Alpha", "Beta", "Gamma" }, Titles);
+            List.ClearSelected();
+            List.SetSelected(0, true);
+            List.SetSelected(2, true);
+            Click(playList, "buttonDown");
+            Assert.Equal(new[] { "Alpha", "Beta", "Gamma" }, Titles);
+            Radio(0).Checked = true;
+            Assert.Equal(Media("a"), LabelPLS);
+
+            // A file added twice: the moved entry's path is the one that moves.
+            AnswerFileDialog("\"" + Media("c") + "\"");
+            Click(playList, "buttonAdd");
+            AnswerFileDialog("\"" + Media("c") + "\" \"" + Media("a") + "\"");
+            Click(playList, "buttonAdd");
+            List.ClearSelected();
+            List.SetSelected(5, true);
+            Click(playList, "buttonUp");
+            Radio(5).Checked = true;
+            Assert.Equal(Media("a"), LabelPLS);
         }
 
         [Fact]
@@ -225,6 +250,27 @@ namespace RENVOFEN.Tests
         }
 
         [Fact]
+        public void P11_NextAndPreviousAfterTheListWasEmptiedOrReplacedStartFromTheTop()
+        {
+            Start();
+            Click(main, "buttonPrevious");
+            AnswerFileDialog(ThreeEntryPls());
+            Click(playList, "buttonLoad");
+            Radio(2).Checked = true;
+
+            AnswerFileDialog(ListFile("two.m3u", Media("a"), Media("b")));
+            Click(playList, "buttonLoad");
+            Click(main, "buttonNext");
+            Assert.Equal(Media("b"), LabelPLS);
+
+            Click(playList, "buttonClear");
+            AnswerFileDialog("\"" + Media("c") + "\" \"" + Media("a") + "\"");
+            Click(playList, "buttonAdd");
+            Click(main, "buttonNext");
+            Assert.Equal(Media("c"), LabelPLS);
+        }
+
+        [Fact]
         public void P11_NoPlaylistAmongTheFilesEmptiesTheList()
         {
             ThreeEntryNpl("mplayer.dpl");
@@ -269,6 +315,7 @@ namespace RENVOFEN.Tests
         public void P5_RemoveTakesExactlyTheSelectedEntries()
         {
             Start(ThreeEntryPls());
+            Radio(2).Checked = true;
 
             List.SetSelected(0, true);
             List.SetSelected(2, true);
@@ -276,8 +323,21 @@ namespace RENVOFEN.Tests
 
             Assert.Equal(new[] { "Beta" }, Titles);
             Assert.Equal(2, List.Controls.Count);
+            // The entry last played is gone.
+            Click(main, "buttonNext");
             Radio(0).Checked = true;
             Assert.Equal(Media("b"), LabelPLS);
+
+            // Of a file added twice, one row goes and the other keeps its path.
+            AnswerFileDialog("\"" + Media("c") + "\"");
+            Click(playList, "buttonAdd");
+            AnswerFileDialog("\"" + Media("c") + "\"");
+            Click(playList, "buttonAdd");
+            List.ClearSelected();
+            List.SetSelected(1, true);
+            Click(playList, "buttonRemove");
+            Radio(1).Checked = true;
+            Assert.Equal(Media("c"), LabelPLS);
         }
 
         [Fact]
