@@ -22,6 +22,13 @@ namespace RENVOFEN.Tests
             return ListFile("list.m3u", "#EXTM3U", "#EXTINF:00,Charlie", Media("c"), "#EXTINF:00,Able", Media("a"));
         }
 
+        /// <summary>Adds the media files through the Add button's file dialog.</summary>
+        private void AddMedia(params string[] names)
+        {
+            AnswerFileDialog(string.Join(" ", names.Select(name => "\"" + Media(name) + "\"")));
+            Click(playList, "buttonAdd");
+        }
+
         private void AssertThreeEntryNplIsShown()
         {
             Assert.Equal(new[] { "Alpha", "Beta", "Gamma" }, Titles);
@@ -46,8 +53,7 @@ namespace RENVOFEN.Tests
             ThreeEntryNpl("mplayer.dpl");
             Start();
 
-            AnswerFileDialog("\"" + Media("c") + "\"");
-            Click(playList, "buttonAdd");
+            AddMedia("c");
             Pump(600);
             Assert.Equal("4", SavedPlayList().GetValue("NumberOfEntries"));
             Assert.Equal(Media("c"), SavedPlayList().GetValue("File4"));
@@ -78,8 +84,7 @@ namespace RENVOFEN.Tests
         {
             Start(ThreeEntryPls());
 
-            AnswerFileDialog("\"" + Media("c") + "\" \"" + Media("a") + "\"");
-            Click(playList, "buttonAdd");
+            AddMedia("c", "a");
 
             Assert.Equal(new[] { "Alpha", "Beta", "Gamma", "a.mp3", "c.mp3" }, Titles);
             Radio(4).Checked = true;
@@ -119,10 +124,8 @@ namespace RENVOFEN.Tests
             Assert.Equal(Media("a"), LabelPLS);
 
             // A file added twice: the moved entry's path is the one that moves.
-            AnswerFileDialog("\"" + Media("c") + "\"");
-            Click(playList, "buttonAdd");
-            AnswerFileDialog("\"" + Media("c") + "\" \"" + Media("a") + "\"");
-            Click(playList, "buttonAdd");
+            AddMedia("c");
+            AddMedia("c", "a");
             List.ClearSelected();
             List.SetSelected(5, true);
             Click(playList, "buttonUp");
@@ -229,8 +232,7 @@ namespace RENVOFEN.Tests
 
             Click(main, "buttonNext");
             Assert.Equal(Media("b"), LabelPLS);
-            AnswerFileDialog("\"" + Media("c") + "\"");
-            Click(playList, "buttonAdd");
+            AddMedia("c");
             Pump(600);
             Assert.Equal("3", SavedPlayList()?.GetValue("NumberOfEntries"));
 
@@ -264,8 +266,7 @@ namespace RENVOFEN.Tests
             Assert.Equal(Media("b"), LabelPLS);
 
             Click(playList, "buttonClear");
-            AnswerFileDialog("\"" + Media("c") + "\" \"" + Media("a") + "\"");
-            Click(playList, "buttonAdd");
+            AddMedia("c", "a");
             Click(main, "buttonNext");
             Assert.Equal(Media("c"), LabelPLS);
         }
@@ -299,8 +300,7 @@ namespace RENVOFEN.Tests
         public void P3_LoadReadsTheChosenFileNotTheSavedList()
         {
             Start();
-            AnswerFileDialog("\"" + Media("c") + "\"");
-            Click(playList, "buttonAdd");
+            AddMedia("c");
             Pump(600);
             string version1 = ListFile("v1.pls", "[playlist]", "File1=" + Media("a"), "File2=" + Media("b"),
                 "NumberOfEntries=2");
@@ -329,10 +329,8 @@ namespace RENVOFEN.Tests
             Assert.Equal(Media("b"), LabelPLS);
 
             // Of a file added twice, one row goes and the other keeps its path.
-            AnswerFileDialog("\"" + Media("c") + "\"");
-            Click(playList, "buttonAdd");
-            AnswerFileDialog("\"" + Media("c") + "\"");
-            Click(playList, "buttonAdd");
+            AddMedia("c");
+            AddMedia("c");
             List.ClearSelected();
             List.SetSelected(1, true);
             Click(playList, "buttonRemove");
@@ -368,8 +366,7 @@ namespace RENVOFEN.Tests
             Click(main, "buttonNext");
             Assert.Equal(Media("c"), LabelPLS);
 
-            AnswerFileDialog("\"" + Media("a") + "\"");
-            Click(playList, "buttonAdd");
+            AddMedia("a");
             Pump(600);
             Assert.Equal("4", SavedPlayList().GetValue("NumberOfEntries"));
         }
