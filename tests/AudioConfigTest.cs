@@ -30,7 +30,7 @@ namespace RENVOFEN.Tests
         }
 
         [Fact]
-        public void A1_OpeningWithAnOptionsStringShowsItAndKeepsTheDelays()
+        public void OpeningWithAnOptionsStringShowsItAndKeepsTheDelays()
         {
             string options = "channels=6:6:0:0:1:1:2:2:3:3:4:4:5:5,delay=1:2:3:4:5:0,surround=0,gate,center 4";
 
@@ -47,7 +47,7 @@ namespace RENVOFEN.Tests
         }
 
         [Fact]
-        public void A2_PresetsTickTheSpeakersAndEnableTheirOptions()
+        public void PresetsTickTheSpeakersAndEnableTheirOptions()
         {
             OpenAudio();
             ComboBox preset = Get<ComboBox>(audio, "comboBoxPreSet");
@@ -77,7 +77,7 @@ namespace RENVOFEN.Tests
         }
 
         [Fact]
-        public void A3_EachOptionChangesTheString()
+        public void EachOptionChangesTheString()
         {
             OpenAudio();
             Get<ComboBox>(audio, "comboBoxPreSet").SelectedIndex = 3;
@@ -97,7 +97,7 @@ namespace RENVOFEN.Tests
         }
 
         [Fact]
-        public void A5_TestShowsTheOptionsString()
+        public void TestShowsTheOptionsString()
         {
             OpenAudio();
             Check("checkBoxNoiseReduction").Checked = true;
@@ -110,7 +110,7 @@ namespace RENVOFEN.Tests
         }
 
         [Fact]
-        public void A6_ApplyWritesTheStringAutoDecodeAndSubIntoTheOwner()
+        public void ApplyWritesTheStringAutoDecodeAndSubIntoTheOwner()
         {
             OpenAudio();
             Get<ComboBox>(audio, "comboBoxPreSet").SelectedIndex = 3;
@@ -124,7 +124,7 @@ namespace RENVOFEN.Tests
         }
 
         [Fact]
-        public void A1_ExtraStereoAndDelaysAreReadWithTheirDecimalPoint()
+        public void ExtraStereoAndDelaysAreReadWithTheirDecimalPoint()
         {
             string options = "extrastereo=2.5,channels=2:2:0:0:1:1,delay=2.5:0:0:0:0:0";
 
@@ -136,7 +136,7 @@ namespace RENVOFEN.Tests
         }
 
         [Fact]
-        public void A1_ARerouteAppliedComesBackAndOtherChannelsStayOnTheirSpeakers()
+        public void ARerouteAppliedComesBackAndOtherChannelsStayOnTheirSpeakers()
         {
             string applied = "channels=6:6:0:1:1:1:2:2:3:3:4:4:5:5" + separator + "False";
             OpenAudio();
@@ -155,7 +155,7 @@ namespace RENVOFEN.Tests
         }
 
         [Fact]
-        public void A4_RoomEditorDistancesInCentimetresGiveTheDelaysInMilliseconds()
+        public void RoomEditorDistancesInCentimetresGiveTheDelaysInMilliseconds()
         {
             OpenAudio();
             Get<ComboBox>(audio, "comboBoxPreSet").SelectedIndex = 3;

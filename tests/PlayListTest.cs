@@ -38,7 +38,7 @@ namespace RENVOFEN.Tests
         }
 
         [Fact]
-        public void P1_SavedPlaylistFileComesBackWhenTheRegistryHasNone()
+        public void SavedPlaylistFileComesBackWhenTheRegistryHasNone()
         {
             ThreeEntryNpl("mplayer.dpl");
 
@@ -48,7 +48,7 @@ namespace RENVOFEN.Tests
         }
 
         [Fact]
-        public void P2_P6_ChangesAreSavedWithinHalfASecondAndClearDeletesTheSavedCopies()
+        public void ChangesAreSavedWithinHalfASecondAndClearDeletesTheSavedCopies()
         {
             ThreeEntryNpl("mplayer.dpl");
             Start();
@@ -67,7 +67,7 @@ namespace RENVOFEN.Tests
         }
 
         [Fact]
-        public void P3_LoadReplacesTheListWithAnExtendedM3u()
+        public void LoadReplacesTheListWithAnExtendedM3u()
         {
             Start(ThreeEntryPls());
 
@@ -80,7 +80,7 @@ namespace RENVOFEN.Tests
         }
 
         [Fact]
-        public void P4_AddAppendsSeveralFilesSorted()
+        public void AddAppendsSeveralFilesSorted()
         {
             Start(ThreeEntryPls());
 
@@ -92,7 +92,7 @@ namespace RENVOFEN.Tests
         }
 
         [Fact]
-        public void P7_UpAndDownMoveTheSelectedEntryWithItsPath()
+        public void UpAndDownMoveTheSelectedEntryWithItsPath()
         {
             Start(ThreeEntryPls());
 
@@ -134,7 +134,7 @@ namespace RENVOFEN.Tests
         }
 
         [Fact]
-        public void P8_SaveWritesPlsNplAndM3uAndAnUnknownExtensionAsNpl()
+        public void SaveWritesPlsNplAndM3uAndAnUnknownExtensionAsNpl()
         {
             Start(ThreeEntryPls());
             Box(1).Checked = false;
@@ -161,7 +161,7 @@ namespace RENVOFEN.Tests
         }
 
         [Fact]
-        public void P9_RepeatAndShuffleToggleAndRepeatWrapsNext()
+        public void RepeatAndShuffleToggleAndRepeatWrapsNext()
         {
             Start(ThreeEntryPls());
 
@@ -178,7 +178,7 @@ namespace RENVOFEN.Tests
         }
 
         [Fact]
-        public void P10_RadioButtonHandsThePathOrNotCheckedAndTwiceNotCheckedStopsRepeat()
+        public void RadioButtonHandsThePathOrNotCheckedAndTwiceNotCheckedStopsRepeat()
         {
             Start(ThreeEntryPls());
             Click(playList, "buttonRepeat");
@@ -200,7 +200,7 @@ namespace RENVOFEN.Tests
         }
 
         [Fact]
-        public void P11_LoadCommandReplacesTheListWithoutSavingIt()
+        public void LoadCommandReplacesTheListWithoutSavingIt()
         {
             ThreeEntryNpl("mplayer.dpl");
             string m3u = ListFile("list.m3u", Media("c"), Media("b"));
@@ -215,7 +215,7 @@ namespace RENVOFEN.Tests
         }
 
         [Fact]
-        public void P11_AnExtendedM3uAfterAPlsGivesRowsForItsOwnEntriesOnly()
+        public void AnExtendedM3uAfterAPlsGivesRowsForItsOwnEntriesOnly()
         {
             Start(ThreeEntryPls(), ExtendedM3u());
 
@@ -225,7 +225,7 @@ namespace RENVOFEN.Tests
         }
 
         [Fact]
-        public void P11_NextWithNowhereToGoEndsTheCommandSoLaterCommandsAndSavesWork()
+        public void NextWithNowhereToGoEndsTheCommandSoLaterCommandsAndSavesWork()
         {
             Start(ListFile("two.m3u", Media("a"), Media("b")));
             Radio(1).Checked = true;
@@ -243,7 +243,7 @@ namespace RENVOFEN.Tests
         }
 
         [Fact]
-        public void P11_EachFileOfALoadCommandTicksItsOwnRows()
+        public void EachFileOfALoadCommandTicksItsOwnRows()
         {
             Start(ThreeEntryNpl("one.npl"), ThreeEntryNpl("two.npl"));
 
@@ -252,7 +252,7 @@ namespace RENVOFEN.Tests
         }
 
         [Fact]
-        public void P11_NextAndPreviousAfterTheListWasEmptiedOrReplacedStartFromTheTop()
+        public void NextAndPreviousAfterTheListWasEmptiedOrReplacedStartFromTheTop()
         {
             Start();
             Click(main, "buttonPrevious");
@@ -272,7 +272,7 @@ namespace RENVOFEN.Tests
         }
 
         [Fact]
-        public void P11_NoPlaylistAmongTheFilesEmptiesTheList()
+        public void NoPlaylistAmongTheFilesEmptiesTheList()
         {
             ThreeEntryNpl("mplayer.dpl");
 
@@ -282,7 +282,7 @@ namespace RENVOFEN.Tests
         }
 
         [Fact]
-        public void P1_SavedPlaylistComesBackFromTheRegistryInOrderWithTitlesAndChecks()
+        public void SavedPlaylistComesBackFromTheRegistryInOrderWithTitlesAndChecks()
         {
             Start();
             AnswerFileDialog(ThreeEntryNpl("list.npl"));
@@ -297,7 +297,7 @@ namespace RENVOFEN.Tests
         }
 
         [Fact]
-        public void P3_LoadReadsTheChosenFileNotTheSavedList()
+        public void LoadReadsTheChosenFileNotTheSavedList()
         {
             Start();
             AddMedia("c");
@@ -312,7 +312,7 @@ namespace RENVOFEN.Tests
         }
 
         [Fact]
-        public void P5_RemoveTakesExactlyTheSelectedEntries()
+        public void RemoveTakesExactlyTheSelectedEntries()
         {
             Start(ThreeEntryPls());
             Radio(2).Checked = true;
@@ -339,7 +339,7 @@ namespace RENVOFEN.Tests
         }
 
         [Fact]
-        public void P9_ShuffleCanPickEveryEntry()
+        public void ShuffleCanPickEveryEntry()
         {
             Start(ListFile("two.m3u", Media("a"), Media("b")));
             Click(playList, "buttonShuffle");
@@ -356,7 +356,7 @@ namespace RENVOFEN.Tests
         }
 
         [Fact]
-        public void P11_NextStepsOnEachTimeAndTheListIsStillSavedAfterwards()
+        public void NextStepsOnEachTimeAndTheListIsStillSavedAfterwards()
         {
             Start(ThreeEntryPls());
             Radio(0).Checked = true;

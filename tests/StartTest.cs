@@ -7,7 +7,7 @@ namespace RENVOFEN.Tests
     public class StartTest : FormsTest
     {
         [Fact]
-        public void S1_PlaylistFileOnTheCommandLineIsLoadedIntoTheOwnedPlaylist()
+        public void PlaylistFileOnTheCommandLineIsLoadedIntoTheOwnedPlaylist()
         {
             Start(ThreeEntryPls(), Media("a"));
 
@@ -17,7 +17,7 @@ namespace RENVOFEN.Tests
         }
 
         [Fact]
-        public void S2_PreviousNextAndAudioDriveTheToolWindows()
+        public void PreviousNextAndAudioDriveTheToolWindows()
         {
             Start(ThreeEntryPls());
 
