@@ -245,12 +245,12 @@ namespace RENVOFEN
 
                 foreach (Control c in rbcollection)
                 {
-                    RadioButton sender_rb = (RadioButton)c;
-                    if (sender_rb != null && sender_rb.Checked == true)
+                    RadioButton rb = (RadioButton)c;
+                    if (rb != null && rb.Checked == true)
                     {
                         // Row numbers come from the name suffix, which is ListedLines when the row
                         // was created.
-                        int id = int.Parse(sender_rb.Name.Substring("RadioButton".Length));
+                        int id = int.Parse(rb.Name.Substring("RadioButton".Length));
 
                         foreach (Control cc in cbcollection)
                         {
@@ -502,11 +502,11 @@ namespace RENVOFEN
                                 {
                                     PathsRead++;
 
-                                    // i keeps counting across loads because clearList does not
-                                    // reset it. Only uniqueness matters, since the number is
-                                    // always cut off before use.
-                                    paths = paths + keyPath + numSplit + i + tagSplit;
-                                    i++;
+                                    // pathNumber keeps counting across loads because clearList
+                                    // does not reset it. Only uniqueness matters, since the
+                                    // number is always cut off before use.
+                                    paths = paths + keyPath + numSplit + pathNumber + tagSplit;
+                                    pathNumber++;
                                 }
                             }
                             if (s.StartsWith("Title"))
@@ -532,10 +532,9 @@ namespace RENVOFEN
                             if (s.StartsWith("Checked"))
                             {
                                 string[] part0 = s.Split('=');
-                                string no0 = "Checked";
                                 // "Checked7" gives "7", stored as "true7" or "false7".
                                 // SetEntryChecked maps that 1-based number to CheckBox6.
-                                string no = part0[0].Substring(no0.Length, part0[0].Length-no0.Length);
+                                string no = part0[0].Substring("Checked".Length);
                                
                                 if (part0[1].StartsWith("true") | part0[1].StartsWith("True"))
                                 {
@@ -687,8 +686,8 @@ namespace RENVOFEN
                             {
                                 PathsRead++;
 
-                                paths = paths + path + numSplit + i + tagSplit;
-                                i++;
+                                paths = paths + path + numSplit + pathNumber + tagSplit;
+                                pathNumber++;
                             }
                         }
                         if (s.StartsWith("Title"))
@@ -715,10 +714,9 @@ namespace RENVOFEN
                         if (s.StartsWith("Checked"))
                         {
                             string[] part0 = s.Split('=');
-                            string no0 = "Checked";
                             // Counted on from the rows listed before this file, as CreateLine
                             // names its rows, so a file read after another ticks its own rows.
-                            string no = (int.Parse(part0[0].Substring(no0.Length, part0[0].Length - no0.Length)) + ListedLines).ToString();
+                            string no = (int.Parse(part0[0].Substring("Checked".Length)) + ListedLines).ToString();
                             
                             if (part0[1].StartsWith("true") | part0[1].StartsWith("True"))
                             {
@@ -821,8 +819,8 @@ namespace RENVOFEN
                     }
                     else
                     {
-                        paths = paths + s + numSplit + i + tagSplit;
-                        i++;
+                        paths = paths + s + numSplit + pathNumber + tagSplit;
+                        pathNumber++;
                     }
                 }
 
@@ -1157,26 +1155,21 @@ namespace RENVOFEN
                 nonChecking = false;
                     
                     listBox1.BeginUpdate();
-                    string str = entryschecked;
                     {
-                        string[] splitStr = str.TrimEnd(tagSplit).Split(tagSplit);
+                        string[] splitStr = entryschecked.TrimEnd(tagSplit).Split(tagSplit);
                         foreach (string s in splitStr)
                         {
                             if (s.StartsWith("true"))
                             {
-                                string str2 = "true";
-                                string no = s.Substring(str2.Length, s.Length - str2.Length);
-                                int nno = int.Parse(no);                                        
+                                int entryNumber = int.Parse(s.Substring("true".Length));
 
                                 foreach (Control cont in checkControls)
                                 {
                                     CheckBox cbox = (CheckBox)cont;
                                     
-                                    string str3 = "CheckBox";
-                                    string no2 = cbox.Name.Substring(str3.Length);
-                                    int nno2 = int.Parse(no2);
+                                    int boxNumber = int.Parse(cbox.Name.Substring("CheckBox".Length));
 
-                                    if (nno2 == nno-1)
+                                    if (boxNumber == entryNumber - 1)
                                     {
                                         cbox.CheckState = CheckState.Checked;
                                     }
@@ -1184,19 +1177,15 @@ namespace RENVOFEN
                             }
                             if (s.StartsWith("false"))
                             {
-                                string str2 = "false";
-                                string no = s.Substring(str2.Length, s.Length - str2.Length);
-                                int nno = int.Parse(no);                                        
+                                int entryNumber = int.Parse(s.Substring("false".Length));
 
                                 foreach (Control cont in checkControls)
                                 {
                                     CheckBox cbox = (CheckBox)cont;
                                     
-                                    string str3 = "CheckBox";
-                                    string no2 = cbox.Name.Substring(str3.Length);
-                                    int nno2 = int.Parse(no2);
+                                    int boxNumber = int.Parse(cbox.Name.Substring("CheckBox".Length));
 
-                                    if (nno2 == nno - 1)
+                                    if (boxNumber == entryNumber - 1)
                                     {
                                         cbox.CheckState = CheckState.Unchecked;
                                     }
@@ -1357,10 +1346,10 @@ namespace RENVOFEN
                 // inserted at 2, and the old copy now at 4 is removed.
                 foreach (object o in savetemp)
                 {
-                    int dostuffIndex = listBox1.Items.IndexOf(o);
-                    listBox1.Items.Insert(dostuffIndex - 1, o);
-                    listBox1.SetSelected(dostuffIndex - 1, true);
-                    listBox1.Items.RemoveAt(dostuffIndex + 1);
+                    int itemIndex = listBox1.Items.IndexOf(o);
+                    listBox1.Items.Insert(itemIndex - 1, o);
+                    listBox1.SetSelected(itemIndex - 1, true);
+                    listBox1.Items.RemoveAt(itemIndex + 1);
                 }
 
             }
@@ -1694,7 +1683,7 @@ namespace RENVOFEN
         private int ListedLines = 0;
         private int PathsRead = 0;
         private int TitlesRead = 0;
-        private int i = 0;
+        private int pathNumber = 0;
         private int lastScPoint;
         /// <summary>
         /// One entry per row, in row order, each ended by tagSplit: "path" + numSplit + n from the
