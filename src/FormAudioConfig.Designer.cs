@@ -1004,8 +1004,8 @@ namespace RENVOFEN {
 				string[] parametreler = setirlar[0].Split(',');
 				foreach (string parametre in parametreler) {
 					if (parametre.StartsWith("extrastereo=")) {
-						string intValue = parametre.Replace("extrastereo=", null);
-						double em = Double.Parse(intValue, System.Globalization.CultureInfo.InvariantCulture);
+						string value = parametre.Replace("extrastereo=", null);
+						double em = Double.Parse(value, System.Globalization.CultureInfo.InvariantCulture);
 						this.numericUpDownLiveEffect.Value = Convert.ToDecimal((em * 10));
 						this.checkBoxExtraStereo.Checked = true;
 					}
@@ -1379,9 +1379,9 @@ namespace RENVOFEN {
 		private void checkBoxExtraStereo_CheckedChanged(object sender, EventArgs e) {
 			if (this.checkBoxExtraStereo.Checked) {
 				this.numericUpDownLiveEffect.Enabled = true;
-				double extractStereo = Convert.ToDouble(this.numericUpDownLiveEffect.Value);
-				extractStereo = extractStereo / 10;
-				string value = extractStereo.ToString().Replace(',', '.');
+				double extraStereo = Convert.ToDouble(this.numericUpDownLiveEffect.Value);
+				extraStereo = extraStereo / 10;
+				string value = extraStereo.ToString().Replace(',', '.');
 				this.myAudioSettings.liveEffectParams = "extrastereo=" + value;
 			} else {
 				this.numericUpDownLiveEffect.Enabled = false;
@@ -1389,9 +1389,9 @@ namespace RENVOFEN {
 			}
 		}
 		private void numericUpDownLiveEffect_ValueChanged(object sender, EventArgs e) {
-			double extractStereo = Convert.ToDouble(this.numericUpDownLiveEffect.Value);
-			extractStereo = extractStereo / 10;
-			string value = extractStereo.ToString().Replace(',', '.');
+			double extraStereo = Convert.ToDouble(this.numericUpDownLiveEffect.Value);
+			extraStereo = extraStereo / 10;
+			string value = extraStereo.ToString().Replace(',', '.');
 			this.myAudioSettings.liveEffectParams = "extrastereo=" + value;
 		}
 		private void checkBoxMatrixDecoder_CheckedChanged(object sender, EventArgs e) {
