@@ -158,13 +158,13 @@ namespace RENVOFEN
 
                 if (shuffle)
                 {
-                    System.Random num = new System.Random();
+                    System.Random random = new System.Random();
                     // Next has an exclusive upper bound, so the offset lies in
                     // -lastRBplIndex..Length-1-lastRBplIndex and the index in 0..Length-1.
                     // Example: Length 5, lastRBplIndex 2 gives Next(-2,3), an offset of -2..2 and
                     // an index of 0..4.
                     activeRB = rbcollection[lastRBplIndex + 
-                        num.Next(-lastRBplIndex,rbcollection.Length-lastRBplIndex)];
+                        random.Next(-lastRBplIndex,rbcollection.Length-lastRBplIndex)];
                 }
 
                 // Setting Checked raises PLSRadioButton_CheckedChanged, which hands the entry to
@@ -909,10 +909,9 @@ namespace RENVOFEN
 
                 // Each "name=value" line becomes one registry value. Lines with no '=' get an
                 // empty value.
-                string u = readitems.Replace(Environment.NewLine, tagSplit.ToString());
-                string[] spreads = u.Split(tagSplit);
+                string[] lines = readitems.Replace(Environment.NewLine, tagSplit.ToString()).Split(tagSplit);
 
-                foreach (string s in spreads)
+                foreach (string s in lines)
                 {
                     string[] v = s.Split('=');
                     if (v.Length>1)
